@@ -111,9 +111,9 @@ public class CSVParse
     /// <returns></returns>
     public static string[,] SplitCsvGrid(string csvText)
     {
-        // Only line feeds split rows. A trailing carriage return is left out of each field by the
-        // line pattern.
-        string[] lines = csvText.Split("\n"[0]);
+        // Only line feeds split rows, and empty lines, such as the one after a final line feed, are
+        // dropped. A trailing carriage return is left out of each field by the line pattern.
+        string[] lines = csvText.Split("\n"[0], StringSplitOptions.RemoveEmptyEntries);
 
         // finds the max width of row
         int width = 0;
