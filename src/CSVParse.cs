@@ -6,8 +6,9 @@ using UnityEngine;
 using MyDebug;
 using Debug = MyDebug.Debug;
 /// <summary>
-/// Turns text tables into lookups keyed first by the row name in column 0, then by the names in the
-/// row whose first cell is "Key".
+/// Turns text tables into lookups keyed first by the name in each grid row's first cell, then by the
+/// names in the grid row whose first cell is "Key". SplitCsvGrid's grid is indexed [column, line], so
+/// for a table these are the cells of its first line and of its column headed "Key".
 /// </summary>
 public class CSVParse
 {
@@ -111,9 +112,9 @@ public class CSVParse
     /// <returns></returns>
     public static string[,] SplitCsvGrid(string csvText)
     {
-        // Only line feeds split rows, and empty lines, such as the one after a final line feed, are
-        // dropped. A trailing carriage return is left out of each field by the line pattern.
-        string[] lines = csvText.Split("\n"[0], StringSplitOptions.RemoveEmptyEntries);
+        // Line feeds, with or without a carriage return before them, split rows, and empty lines,
+        // such as the one after a final line break, are dropped.
+        string[] lines = csvText.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
 
         // finds the max width of row
         int width = 0;
@@ -151,9 +152,9 @@ public class CSVParse
     public static string[] SplitCsvLine(string line)
     {
         // Each match is one field: an empty field before a comma, a quoted field that may hold
-        // commas and doubled quotes, or a plain run up to the next comma. The outer quotes are not
-        // part of the capture.
-        return (from System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(line, @"(((?<x>(?=[,\r\n]+))|""(?<x>([^""]|"""")+)""|(?<x>[^,\r\n]+)),?)", System.Text.RegularExpressions.RegexOptions.ExplicitCapture)
+        // commas and doubled quotes or be empty, or a plain run up to the next comma. The outer
+        // quotes are not part of the capture.
+        return (from System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(line, @"(((?<x>(?=[,\r\n]+))|""(?<x>([^""]|"""")*)""|(?<x>[^,\r\n]+)),?)", System.Text.RegularExpressions.RegexOptions.ExplicitCapture)
                 select m.Groups[1].Value).ToArray();
     }
 }

@@ -20,12 +20,13 @@ public class CSVParseTests
         Assert.Equal("Good, bye", lookup["en"]["bye"]);
         Assert.Equal("say \"bye\"", lookup["zh"]["bye"]);
         Assert.Equal(2, lookup["zh"].Count);
+        Assert.Equal(2, lookup.Count);
     }
 
     [Fact]
     public void SplitsLineKeepingQuotedCommasAndEmptyFields()
     {
-        Assert.Equal(new[] { "a", "", "b, \"\"c\"\"", "d" }, CSVParse.SplitCsvLine("a,,\"b, \"\"c\"\"\",d"));
+        Assert.Equal(new[] { "a", "", "b, \"\"c\"\"", "d", "" }, CSVParse.SplitCsvLine("a,,\"b, \"\"c\"\"\",d,\"\""));
     }
 
     [Fact]
