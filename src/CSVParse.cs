@@ -154,7 +154,7 @@ public class CSVParse
         // Each match is one field: an empty field before a comma, a quoted field that may hold
         // commas and doubled quotes or be empty, or a plain run up to the next comma. The outer
         // quotes are not part of the capture.
-        return (from System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(line, @"(((?<x>(?=[,\r\n]+))|""(?<x>([^""]|"""")*)""|(?<x>[^,\r\n]+)),?)", System.Text.RegularExpressions.RegexOptions.ExplicitCapture)
+        return (from Match m in Regex.Matches(line, @"(((?<x>(?=[,\r\n]+))|""(?<x>([^""]|"""")*)""|(?<x>[^,\r\n]+)),?)", RegexOptions.ExplicitCapture)
                 select m.Groups[1].Value).ToArray();
     }
 }
